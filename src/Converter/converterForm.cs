@@ -5,7 +5,7 @@ namespace Converter
 {
     public class converterForm : System.Windows.Forms.Form
     {
-        private static double C_0 = 299.7902458;     // speed of light in vaccuum, scaled for frequencies in MHz
+        private static double C_0 = 299.792458;     // speed of light in vaccuum, scaled for frequencies in MHz
         private static double Z_0 = 376.99111843077515;    // impedance of vaccuum in ohms
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox paramInputGB;
