@@ -17,6 +17,12 @@ namespace ConverterTests
                 return e.Handled;
             }
 
+            public void Hover()
+            {
+                OnMouseEnter(EventArgs.Empty);
+                OnMouseLeave(EventArgs.Empty);
+            }
+
             public void LeaveField(string text)
             {
                 Text = text;
@@ -45,10 +51,23 @@ namespace ConverterTests
         [Test]
         public void KeyFilterSwallowsOnlyCharactersNotAllowed()
         {
+            int keyPresses = 0;
+            box.KeyPress += delegate { keyPresses++; };
             Assert.IsFalse(box.Press('7'), "allowed");
             Assert.IsTrue(box.Press('x'), "not allowed");
             Assert.IsFalse(box.Press('E'), "upper case of an allowed letter");
             Assert.IsFalse(box.Press('\b'), "control character");
+            Assert.AreEqual(4, keyPresses, "KeyPress subscribers");
+        }
+
+        [Test]
+        public void MouseEnterAndLeaveReachTheirSubscribers()
+        {
+            string raised = "";
+            box.MouseEnter += delegate { raised += "enter "; };
+            box.MouseLeave += delegate { raised += "leave"; };
+            box.Hover();
+            Assert.AreEqual("enter leave", raised);
         }
 
         [Test]

@@ -162,6 +162,7 @@ namespace NumericTextBoxControl
 					e.Handled = true;
 				}
 			}
+			base.OnKeyPress(e);
 		}
 
 		protected override void OnMouseEnter(EventArgs e)
@@ -174,6 +175,7 @@ namespace NumericTextBoxControl
 			{
 				toolTip.Show(string.Format(toolTipString, '\r', allowedCharacters, minValue, maxValue), this, toolTipOffset);
 			}
+			base.OnMouseEnter(e);
 		}
 
 		protected override void OnMouseLeave(EventArgs e)
@@ -182,6 +184,7 @@ namespace NumericTextBoxControl
 			{
 				toolTip.Hide(this);
 			}
+			base.OnMouseLeave(e);
 		}
 
 		protected override void OnEnter(EventArgs e)
