@@ -6,7 +6,7 @@ namespace Converter
     public class converterForm : System.Windows.Forms.Form
     {
         private static double C_0 = 299.792458;     // speed of light in vaccuum, scaled for frequencies in MHz
-        private static double Z_0 = 376.99111843077515;    // impedance of vaccuum in ohms
+        private static double Z_0 = 120.0 * Math.PI;    // impedance of vaccuum in ohms
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox paramInputGB;
         private NumericTextBoxControl.NumericTextBox freqNTB;
@@ -54,11 +54,7 @@ namespace Converter
 
         private double Exp10(double x)
         {
-            double ret;
-
-            ret = Math.Exp(x * Math.Log(10.0));
-
-            return ret;
+            return Math.Exp(x * Math.Log(10.0));
         }
 
 
@@ -67,13 +63,13 @@ namespace Converter
             try
             {
                 double P, S;
-                double f = (double)freqNTB.Value;        // frequency
-                double Gi = (double) Exp10((double)g_dBi_NTB.Value / 10.0);                   // dimensionless gain
+                double f = freqNTB.Value;        // frequency
+                double Gi = Exp10(g_dBi_NTB.Value / 10.0);                   // dimensionless gain
 
 
-                P = (float)(Exp10((double) rx_dBmNTB.Value / 10.0) / 1000.0);
+                P = (float)(Exp10(rx_dBmNTB.Value / 10.0) / 1000.0);
 
-                S = (double)(Gi * C_0 * C_0 / (4.0 * Math.PI * f * f));
+                S = Gi * C_0 * C_0 / (4.0 * Math.PI * f * f);
 
                 double E, H;
                 // Calc fields
@@ -94,17 +90,17 @@ namespace Converter
                 else if (P >= 1e-3)
                 {
                     wUnitLabel.Text = "mW";
-                    wNTB.Value = (float)(Exp10((double) rx_dBmNTB.Value / 10.0)); 
+                    wNTB.Value = (float)(Exp10(rx_dBmNTB.Value / 10.0)); 
                 }
                 else if (P >= 1e-6)
                 {
                     wUnitLabel.Text = "µW";
-                    wNTB.Value = (float)(Exp10((double) rx_dBmNTB.Value / 10.0) * 1e3);
+                    wNTB.Value = (float)(Exp10(rx_dBmNTB.Value / 10.0) * 1e3);
                 }
                 else
                 {
                     wUnitLabel.Text = "nW";
-                    wNTB.Value = (float)(Exp10((double)rx_dBmNTB.Value / 10.0) * 1e6);
+                    wNTB.Value = (float)(Exp10(rx_dBmNTB.Value / 10.0) * 1e6);
                 }
 
                 // Determine engineering unit of E
