@@ -13,7 +13,7 @@ namespace Converter
         private System.Windows.Forms.Label gainLabel;
         private System.Windows.Forms.Label freqLabel;
         private NumericTextBoxControl.NumericTextBox g_dBi_NTB;
-        private System.Windows.Forms.GroupBox hentennaSizeGB;
+        private System.Windows.Forms.GroupBox calculationsGB;
         private System.Windows.Forms.Label eLabel;
         private NumericTextBoxControl.NumericTextBox eNTB;
         private System.Windows.Forms.Label hLabel;
@@ -206,7 +206,7 @@ namespace Converter
             this.gainLabel = new System.Windows.Forms.Label();
             this.freqLabel = new System.Windows.Forms.Label();
             this.g_dBi_NTB = new NumericTextBoxControl.NumericTextBox();
-            this.hentennaSizeGB = new System.Windows.Forms.GroupBox();
+            this.calculationsGB = new System.Windows.Forms.GroupBox();
             this.lamdaUnitlabel = new System.Windows.Forms.Label();
             this.lamdaNTB = new NumericTextBoxControl.NumericTextBox();
             this.lamdaLabel = new System.Windows.Forms.Label();
@@ -224,7 +224,7 @@ namespace Converter
             this.eNTB = new NumericTextBoxControl.NumericTextBox();
             this.pictureBox = new System.Windows.Forms.PictureBox();
             this.paramInputGB.SuspendLayout();
-            this.hentennaSizeGB.SuspendLayout();
+            this.calculationsGB.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox)).BeginInit();
             this.SuspendLayout();
             // 
@@ -391,30 +391,30 @@ namespace Converter
             this.g_dBi_NTB.Enter += new System.EventHandler(this.NTB_TextChanged);
             this.g_dBi_NTB.Leave += new System.EventHandler(this.NTB_TextChanged);
             // 
-            // hentennaSizeGB
+            // calculationsGB
             // 
-            this.hentennaSizeGB.Controls.Add(this.lamdaUnitlabel);
-            this.hentennaSizeGB.Controls.Add(this.lamdaNTB);
-            this.hentennaSizeGB.Controls.Add(this.lamdaLabel);
-            this.hentennaSizeGB.Controls.Add(this.wUnitLabel);
-            this.hentennaSizeGB.Controls.Add(this.wNTB);
-            this.hentennaSizeGB.Controls.Add(this.wLabel);
-            this.hentennaSizeGB.Controls.Add(this.sUnitLabel);
-            this.hentennaSizeGB.Controls.Add(this.hUnitLabel);
-            this.hentennaSizeGB.Controls.Add(this.eUnitLabel);
-            this.hentennaSizeGB.Controls.Add(this.sLabel);
-            this.hentennaSizeGB.Controls.Add(this.sNTB);
-            this.hentennaSizeGB.Controls.Add(this.hLabel);
-            this.hentennaSizeGB.Controls.Add(this.hNTB);
-            this.hentennaSizeGB.Controls.Add(this.eLabel);
-            this.hentennaSizeGB.Controls.Add(this.eNTB);
-            this.hentennaSizeGB.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.hentennaSizeGB.Location = new System.Drawing.Point(3, 110);
-            this.hentennaSizeGB.Name = "hentennaSizeGB";
-            this.hentennaSizeGB.Size = new System.Drawing.Size(300, 134);
-            this.hentennaSizeGB.TabIndex = 4;
-            this.hentennaSizeGB.TabStop = false;
-            this.hentennaSizeGB.Text = "Berechnungen";
+            this.calculationsGB.Controls.Add(this.lamdaUnitlabel);
+            this.calculationsGB.Controls.Add(this.lamdaNTB);
+            this.calculationsGB.Controls.Add(this.lamdaLabel);
+            this.calculationsGB.Controls.Add(this.wUnitLabel);
+            this.calculationsGB.Controls.Add(this.wNTB);
+            this.calculationsGB.Controls.Add(this.wLabel);
+            this.calculationsGB.Controls.Add(this.sUnitLabel);
+            this.calculationsGB.Controls.Add(this.hUnitLabel);
+            this.calculationsGB.Controls.Add(this.eUnitLabel);
+            this.calculationsGB.Controls.Add(this.sLabel);
+            this.calculationsGB.Controls.Add(this.sNTB);
+            this.calculationsGB.Controls.Add(this.hLabel);
+            this.calculationsGB.Controls.Add(this.hNTB);
+            this.calculationsGB.Controls.Add(this.eLabel);
+            this.calculationsGB.Controls.Add(this.eNTB);
+            this.calculationsGB.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.calculationsGB.Location = new System.Drawing.Point(3, 110);
+            this.calculationsGB.Name = "calculationsGB";
+            this.calculationsGB.Size = new System.Drawing.Size(300, 134);
+            this.calculationsGB.TabIndex = 4;
+            this.calculationsGB.TabStop = false;
+            this.calculationsGB.Text = "Berechnungen";
             // 
             // lamdaUnitlabel
             // 
@@ -666,7 +666,7 @@ namespace Converter
             // 
             this.ClientSize = new System.Drawing.Size(545, 249);
             this.Controls.Add(this.pictureBox);
-            this.Controls.Add(this.hentennaSizeGB);
+            this.Controls.Add(this.calculationsGB);
             this.Controls.Add(this.paramInputGB);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -676,8 +676,8 @@ namespace Converter
             this.Text = "Konverter dBm -> W, V/m, A/m, W/m²    V1.0    (c) 2011 N0CALL";
             this.paramInputGB.ResumeLayout(false);
             this.paramInputGB.PerformLayout();
-            this.hentennaSizeGB.ResumeLayout(false);
-            this.hentennaSizeGB.PerformLayout();
+            this.calculationsGB.ResumeLayout(false);
+            this.calculationsGB.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
