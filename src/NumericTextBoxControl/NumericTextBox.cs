@@ -143,7 +143,7 @@ namespace NumericTextBoxControl
 				}
 				catch
 				{
-					MessageBox.Show("Invalid format string.", "Error in control " + this.Name.ToString());
+					MessageBox.Show("Invalid format string.", "Error in control " + this.Name);
 				}
 			}
 		}
